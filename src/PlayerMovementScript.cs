@@ -2,6 +2,10 @@ using UnityEngine;
 
 public partial class PlayerMovementScript : MonoBehaviour
 {
+    public Rigidbody playerRB;
+    public GameObject movementParticles;
+    public GameObject boundaryIndicator;
+
     void  Start()
     {
         movementParticles.SetActive(false);
