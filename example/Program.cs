@@ -1,4 +1,4 @@
-// Does the engine's part: builds the scene, sends Start, then runs a frame a key.
+// Does the engine's part: builds the scene, sends Start, then a physics step and two frames a key.
 using System;
 using UnityEngine;
 
@@ -9,6 +9,8 @@ foreach (char key in string.Concat(args))
 {
     player.transform.position += player.playerRB.velocity * 0.02f;
     Input.axes["Horizontal"] = key == 'R' ? 1 : key == 'L' ? -1 : 0;
+    player.SendMessage("FixedUpdate");
+    player.SendMessage("Update");
     player.SendMessage("Update");
     Console.WriteLine($"{player.transform.position.x:F2} {player.playerRB.velocity.x:F2} {player.movementParticles.activeSelf} {player.movementParticles.transform.rotation.eulerAngles.y}");
 }

@@ -11,7 +11,7 @@ public partial class PlayerMovementScript : MonoBehaviour
         movementParticles.SetActive(false);
     }
 
-    void  Update()
+    void  FixedUpdate()
     {
 
         //player movement script
@@ -48,7 +48,7 @@ public partial class PlayerMovementScript : MonoBehaviour
         if (transform.position.x > borders.x)
         {
 
-            // Placing the player 0.01 inside the edge keeps the next frame from clamping it again;
+            // Placing the player 0.01 inside the edge keeps the next step from clamping it again;
             // zeroing velocity keeps the body from pushing back out.
             transform.position = new Vector3(borders.x-0.01f , transform.position.y, 0);
             playerRB.velocity = Vector3.zero;
